@@ -2,7 +2,6 @@ using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.Text;
-using Siemens.Welrator.Hmi.Utah.Variables;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Design;

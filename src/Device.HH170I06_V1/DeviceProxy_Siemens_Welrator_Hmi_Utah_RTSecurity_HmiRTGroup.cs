@@ -3,7 +3,6 @@ using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.Localize;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.RTSecurity;
-using Siemens.Welrator.Hmi.Utah.Script;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using Siemens.Welrator.Hmi.Utah.Common;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.Localize;
 using Siemens.Welrator.Hmi.Utah.RTSecurity;
-using Siemens.Welrator.Hmi.Utah.Script;
 using System;
 using System.Collections;
 using System.ComponentModel;

@@ -2,7 +2,6 @@ using Siemens.Welrator.Hmi.Utah.Common;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.Localize;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
-using Siemens.Welrator.Hmi.Utah.Script;
 using Siemens.Welrator.Hmi.Utah.Scheduler;
 using System;
 using System.Collections;

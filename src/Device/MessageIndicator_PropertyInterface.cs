@@ -10,6 +10,7 @@ using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.Message;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Collections;
 using System.Drawing;
+using Siemens.Welrator.Hmi.Utah.GraphX;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

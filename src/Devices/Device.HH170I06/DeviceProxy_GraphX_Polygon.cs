@@ -1,7 +1,6 @@
 namespace Siemens.Welrator.Hmi.Utah.Device {
     using System.ComponentModel;
     using Siemens.Welrator.Hmi.Utah.Common.Base;
-    using Siemens.Welrator.Hmi.Utah.DeviceService;
     using Siemens.Welrator.Hmi.Utah.GraphX;
 [System.ComponentModel.TypeConverterAttribute(typeof(Siemens.Welrator.Hmi.Utah.GraphX.InvisiblePropertyConverter))]
 [Siemens.Welrator.Hmi.Utah.Common.Base.ScriptEventGroupAttribute("OCX")]

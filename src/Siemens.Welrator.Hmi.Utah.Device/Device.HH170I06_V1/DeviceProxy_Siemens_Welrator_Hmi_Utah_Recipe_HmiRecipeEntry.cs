@@ -10,10 +10,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 	using System.Drawing.Design;
 	using Tag;
 	using Text;
-	using Curve;
 	using Scripting;
 	using System.Reflection;
-	using Siemens.Welrator.Hmi.Utah.Accessibility;
 	using ScreenNavigation;
 	using Siemens.Welrator.Hmi.Utah.Recipe;
 

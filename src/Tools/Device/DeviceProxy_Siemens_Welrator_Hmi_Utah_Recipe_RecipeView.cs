@@ -12,7 +12,7 @@ using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
-using Siemens.Welrator.Hmi.Utah.Common.UI.UIControlLibrary;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

@@ -89,7 +89,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults propertyResults = default(Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults);
 				if (!BackFillStyle_IsValid(result))
 				{
-					object defaultValue = GetDefaultValue("BackFillStyle", ref propertyResults);
+					object defaultValue = GetDefaultValue("BackFillStyle", out propertyResults);
 					if (propertyResults != PropertyResults.NoDefault)
 					{ result = (Siemens.Welrator.Hmi.Utah.GraphX.FillStyle)defaultValue; }
 				}
@@ -259,7 +259,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults propertyResults = default(Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults);
 				if (!EdgeStyle_IsValid(result))
 				{
-					object defaultValue = GetDefaultValue("EdgeStyle", ref propertyResults);
+					object defaultValue = GetDefaultValue("EdgeStyle", out propertyResults);
 					if (propertyResults != PropertyResults.NoDefault)
 					{ result = (Siemens.Welrator.Hmi.Utah.GraphX.LineStyle)defaultValue; }
 				}
@@ -324,7 +324,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults propertyResults = default(Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults);
 				if (!Flashing_IsValid(result))
 				{
-					object defaultValue = GetDefaultValue("Flashing", ref propertyResults);
+					object defaultValue = GetDefaultValue("Flashing", out propertyResults);
 					if (propertyResults != PropertyResults.NoDefault)
 					{ result = (Siemens.Welrator.Hmi.Utah.GraphX.FlashingType)defaultValue; }
 				}
@@ -501,7 +501,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults propertyResults = default(Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults);
 				if (!LineEndShape_IsValid(result))
 				{
-					object defaultValue = GetDefaultValue("LineEndShape", ref propertyResults);
+					object defaultValue = GetDefaultValue("LineEndShape", out propertyResults);
 					if (propertyResults != PropertyResults.NoDefault)
 					{ result = (Siemens.Welrator.Hmi.Utah.GraphX.LineEndShapeStyle)defaultValue; }
 				}

@@ -6,12 +6,9 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.NumberManager;
-using Siemens.Welrator.Hmi.Utah.Common.Interfaces;
 using Siemens.Welrator.Hmi.Utah.Common.UI;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-using Siemens.Welrator.Hmi.Utah.Common.DataTypes;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.Modules.ScreenModules.Design;
 

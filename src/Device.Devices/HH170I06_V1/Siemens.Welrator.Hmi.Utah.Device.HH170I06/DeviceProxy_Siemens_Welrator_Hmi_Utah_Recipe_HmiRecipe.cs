@@ -9,9 +9,7 @@ using Siemens.Welrator.Hmi.Utah.Common.Localize;
 using Siemens.Welrator.Hmi.Utah.Common.UI;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-using Siemens.Welrator.Hmi.Utah.Common.DataStore;
 using Siemens.Welrator.Hmi.Utah.Recipe;
-using Siemens.Welrator.Hmi.Utah.Logging;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

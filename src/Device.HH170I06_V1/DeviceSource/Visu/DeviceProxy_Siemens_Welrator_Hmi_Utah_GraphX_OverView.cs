@@ -6,7 +6,6 @@ using System.ComponentModel;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-using Siemens.Welrator.Hmi.Utah.Synchronizer;
 using Siemens.Welrator.Hmi.Utah.RTSecurity;
 using Siemens.Welrator.Hmi.Utah.Message;
 namespace Siemens.Welrator.Hmi.Utah.Device

@@ -6,15 +6,12 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.Localize;
-using Siemens.Welrator.Hmi.Utah.Common.Serialization;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.RTSecurity;
 using Siemens.Welrator.Hmi.Utah.Message;
-using Siemens.Welrator.Hmi.Utah.Synchronizer;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.GraphX.Design;
-using GraphXTypes = Siemens.Welrator.Hmi.Utah.GraphXTypes;
 namespace Siemens.Welrator.Hmi.Utah.Device
 {
     [DesignerCategory("None")]

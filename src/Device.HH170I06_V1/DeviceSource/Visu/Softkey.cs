@@ -6,12 +6,10 @@ using System.ComponentModel;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-using Siemens.Welrator.Hmi.Utah.Synchronizer;
 using Siemens.Welrator.Hmi.Utah.RTSecurity;
 using UTAH = Siemens.Welrator.Hmi.Utah;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.GraphX.Design;
-using GraphXTypes = Siemens.Welrator.Hmi.Utah.GraphXTypes;
 namespace Siemens.Welrator.Hmi.Utah.Device
 {
 

@@ -9,8 +9,6 @@ using System.Drawing.Design;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.RTSecurity;
-using Siemens.Welrator.Hmi.Utah.Curve;
-using Siemens.Welrator.Hmi.Utah.Project.ProjectManager;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 
     #endregion // Namespaces

@@ -186,7 +186,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
                 Siemens.Welrator.Hmi.Utah.GraphX.FillStyle currentValue = ((Siemens.Welrator.Hmi.Utah.GraphX.FillStyle)(this.GetIndexedValue("BackFillStyle", typeof(Siemens.Welrator.Hmi.Utah.GraphX.FillStyle))));
                 Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults state = default(PropertyResults);
                 if ((BackFillStyle_IsValid(currentValue) == false)) {
-                    object value = this.GetDefaultValue("BackFillStyle", ref state);
+                    object value = this.GetDefaultValue("BackFillStyle", out state);
                     if ((state != PropertyResults.ReadOnly)) {
                         currentValue = ((Siemens.Welrator.Hmi.Utah.GraphX.FillStyle)(value));
                     }
@@ -581,7 +581,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
                 Siemens.Welrator.Hmi.Utah.GraphX.LineStyle currentValue = ((Siemens.Welrator.Hmi.Utah.GraphX.LineStyle)(this.GetIndexedValue("EdgeStyle", typeof(Siemens.Welrator.Hmi.Utah.GraphX.LineStyle))));
                 Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults state = default(PropertyResults);
                 if ((EdgeStyle_IsValid(currentValue) == false)) {
-                    object value = this.GetDefaultValue("EdgeStyle", ref state);
+                    object value = this.GetDefaultValue("EdgeStyle", out state);
                     if ((state != PropertyResults.ReadOnly)) {
                         currentValue = ((Siemens.Welrator.Hmi.Utah.GraphX.LineStyle)(value));
                     }
@@ -641,7 +641,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
                 Siemens.Welrator.Hmi.Utah.GraphX.FlashingType currentValue = ((Siemens.Welrator.Hmi.Utah.GraphX.FlashingType)(this.GetIndexedValue("Flashing", typeof(Siemens.Welrator.Hmi.Utah.GraphX.FlashingType))));
                 Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults state = default(PropertyResults);
                 if ((Flashing_IsValid(currentValue) == false)) {
-                    object value = this.GetDefaultValue("Flashing", ref state);
+                    object value = this.GetDefaultValue("Flashing", out state);
                     if ((state != PropertyResults.ReadOnly)) {
                         currentValue = ((Siemens.Welrator.Hmi.Utah.GraphX.FlashingType)(value));
                     }
@@ -1074,7 +1074,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
                 Siemens.Welrator.Hmi.Utah.GraphX.LineEndShapeStyle currentValue = ((Siemens.Welrator.Hmi.Utah.GraphX.LineEndShapeStyle)(this.GetIndexedValue("LineEndShape", typeof(Siemens.Welrator.Hmi.Utah.GraphX.LineEndShapeStyle))));
                 Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults state = default(PropertyResults);
                 if ((LineEndShape_IsValid(currentValue) == false)) {
-                    object value = this.GetDefaultValue("LineEndShape", ref state);
+                    object value = this.GetDefaultValue("LineEndShape", out state);
                     if ((state != PropertyResults.ReadOnly)) {
                         currentValue = ((Siemens.Welrator.Hmi.Utah.GraphX.LineEndShapeStyle)(value));
                     }
@@ -1322,7 +1322,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
                 Siemens.Welrator.Hmi.Utah.GraphX.BarScalingTyp currentValue = ((Siemens.Welrator.Hmi.Utah.GraphX.BarScalingTyp)(this.GetIndexedValue("ScalingType", typeof(Siemens.Welrator.Hmi.Utah.GraphX.BarScalingTyp))));
                 Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults state = default(PropertyResults);
                 if ((ScalingType_IsValid(currentValue) == false)) {
-                    object value = this.GetDefaultValue("ScalingType", ref state);
+                    object value = this.GetDefaultValue("ScalingType", out state);
                     if ((state != PropertyResults.ReadOnly)) {
                         currentValue = ((Siemens.Welrator.Hmi.Utah.GraphX.BarScalingTyp)(value));
                     }

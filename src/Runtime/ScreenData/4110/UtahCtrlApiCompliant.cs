@@ -7,11 +7,9 @@ using System.Drawing.Design;
 using System.Windows.Forms.Design;
 
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.UVL;
 using Siemens.Welrator.Hmi.Utah.Common.UI;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
-using Siemens.Welrator.Hmi.Utah.Common.Base.TypeConverters;
 using Siemens.Welrator.Hmi.Utah.RTSecurity;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.GraphX.Design;

@@ -141,7 +141,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults result = default(Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults);
 				if ((ButtonBarStyle_IsValid(returnValue_ButtonBarStyle) == false))
 				{
-					object defaultValue = this.GetDefaultValue("ButtonBarStyle", ref result);
+					object defaultValue = this.GetDefaultValue("ButtonBarStyle", out result);
 					if ((result != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.LocalNotSupportedProperty))
 					{
 						returnValue_ButtonBarStyle = ((ButtonBarStyles)(defaultValue));
@@ -514,7 +514,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults result = default(Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults);
 				if ((Flashing_IsValid(returnValue_Flashing) == false))
 				{
-					object defaultValue = this.GetDefaultValue("Flashing", ref result);
+					object defaultValue = this.GetDefaultValue("Flashing", out result);
 					if ((result != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.LocalNotSupportedProperty))
 					{
 						returnValue_Flashing = ((FlashingType)(defaultValue));
@@ -790,7 +790,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults result = default(Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults);
 				if ((MessageSource_IsValid(returnValue_MessageSource) == false))
 				{
-					object defaultValue = this.GetDefaultValue("MessageSource", ref result);
+					object defaultValue = this.GetDefaultValue("MessageSource", out result);
 					if ((result != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.LocalNotSupportedProperty))
 					{
 						returnValue_MessageSource = ((MsgSourceType)(defaultValue));
@@ -1432,7 +1432,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults result = default(Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults);
 				if ((ViewType_IsValid(returnValue_ViewType) == false))
 				{
-					object defaultValue = this.GetDefaultValue("ViewType", ref result);
+					object defaultValue = this.GetDefaultValue("ViewType", out result);
 					if ((result != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.LocalNotSupportedProperty))
 					{
 						returnValue_ViewType = ((ViewTypes)(defaultValue));
@@ -1474,7 +1474,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults result = default(Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults);
 				if ((ViewTypeForSaveStream_IsValid(returnValue_ViewTypeForSaveStream) == false))
 				{
-					object defaultValue = this.GetDefaultValue("ViewTypeForSaveStream", ref result);
+					object defaultValue = this.GetDefaultValue("ViewTypeForSaveStream", out result);
 					if ((result != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.LocalNotSupportedProperty))
 					{
 						returnValue_ViewTypeForSaveStream = ((ViewTypes)(defaultValue));

@@ -9,14 +9,8 @@ using System.Drawing;
 using SIHmiUtah = Siemens.Welrator.Hmi.Utah;
 using SIHmiRTSecurity = Siemens.Welrator.Hmi.Utah.RTSecurity;
 using SIHmiGraphX = Siemens.Welrator.Hmi.Utah.GraphX;
-using SIHmiTagInterface = Siemens.Welrator.Hmi.Utah.TagAdressing;
 using SIHmiTagTags = Siemens.Welrator.Hmi.Utah.Tag;
 using SIHmiText = Siemens.Welrator.Hmi.Utah.Text;
-using SIHmiMessageInterfaces = Siemens.Welrator.Hmi.Utah.Message.Interfaces;
-using SIHmiMessageConnect = Siemens.Welrator.Hmi.Utah.Message.Connect;
-using SIHmiMessageFoundation = Siemens.Welrator.Hmi.Utah.Message.Foundation;
-using SIHmiGraphXScreen = Siemens.Welrator.Hmi.Utah.GraphX.Screen;
-using SIHmiGraphXInterfaces = Siemens.Welrator.Hmi.Utah.GraphX.Interfaces;
 using System.Drawing.Design;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
@@ -143,7 +137,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				
 				if (BackFillStyle_IsValid(currentValue) == false)
 				{
-					object defaultValue = this.GetDefaultValue("BackFillStyle", ref Result);
+					object defaultValue = this.GetDefaultValue("BackFillStyle", out Result);
 					if (Result != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.NotImplemented)
 					{
 						currentValue = (FillStyle)defaultValue;
@@ -546,7 +540,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				
 				if (EdgeStyle_IsValid(currentValue) == false)
 				{
-					object defaultValue = this.GetDefaultValue("EdgeStyle", ref Result);
+					object defaultValue = this.GetDefaultValue("EdgeStyle", out Result);
 					if (Result != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.NotImplemented)
 					{
 						currentValue = (LineStyle)defaultValue;
@@ -643,7 +637,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				
 				if (Flashing_IsValid(currentValue) == false)
 				{
-					object defaultValue = this.GetDefaultValue("Flashing", ref Result);
+					object defaultValue = this.GetDefaultValue("Flashing", out Result);
 					if (Result != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.NotImplemented)
 					{
 						currentValue = (FlashingType)defaultValue;
@@ -1015,7 +1009,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				
 				if (LineEndShape_IsValid(currentValue) == false)
 				{
-					object defaultValue = this.GetDefaultValue("LineEndShape", ref Result);
+					object defaultValue = this.GetDefaultValue("LineEndShape", out Result);
 					if (Result != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.NotImplemented)
 					{
 						currentValue = (LineEndShapeStyle)defaultValue;

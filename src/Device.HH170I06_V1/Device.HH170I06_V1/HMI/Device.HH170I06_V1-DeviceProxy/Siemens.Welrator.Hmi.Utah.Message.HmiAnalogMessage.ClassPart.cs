@@ -7,9 +7,6 @@ using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Message;
 using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.Common.Localize;
-using Siemens.Welrator.Hmi.Utah.ES;
-using Siemens.Welrator.Hmi.Utah.OS;
-using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorGraphX;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

@@ -5,7 +5,6 @@ using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Project;
 using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.Common.Localize;
-using Siemens.Welrator.Hmi.Utah.ES;
 namespace Siemens.Welrator.Hmi.Utah.Device
 {
 	[System.ComponentModel.TypeConverterAttribute(typeof(Siemens.Welrator.Hmi.Utah.Common.Localize.LocalizableTypeConverter))]

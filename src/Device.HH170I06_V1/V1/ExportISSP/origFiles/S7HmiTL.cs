@@ -2,11 +2,6 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Communication.Scripting.FrameworkFunction;
-using Siemens.Welrator.Hmi.Utah.Communication.TagPath;
-using Siemens.Welrator.Hmi.Utah.Device.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Message.Foundation;
-using Siemens.Welrator.Hmi.Utah.Project.Foundation.Cycle;
 using Siemens.Welrator.Hmi.Utah.TIA.Synchronizer.Image;
 
 namespace Siemens.Welrator.Hmi.Utah.Device

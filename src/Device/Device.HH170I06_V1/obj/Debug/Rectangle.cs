@@ -10,7 +10,6 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
     using Siemens.Welrator.Hmi.Utah.GraphX;
     using Siemens.Welrator.Hmi.Utah.GraphX.Design;
-    using Siemens.Welrator.Hmi.Utah.GraphX.GraphXDevices.DeviceBase;
     using Siemens.Welrator.Hmi.Utah.RTSecurity;
 
     [ToolboxBitmap(typeof(GraphX.Rectangle), "Rectangle.SmallImage")]
@@ -77,7 +76,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults propResult = default(PropertyResults);
                 if (!this.BackFillStyle_IsValid(style))
                 {
-                    object defVal = this.GetDefaultValue("BackFillStyle", ref propResult);
+                    object defVal = this.GetDefaultValue("BackFillStyle", out propResult);
                     if (propResult != PropertyResults.Set)
                     {
                         style = (FillStyle) defVal;
@@ -222,7 +221,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults propResult = default(PropertyResults);
                 if (!this.EdgeStyle_IsValid(style))
                 {
-                    object defVal = this.GetDefaultValue("EdgeStyle", ref propResult);
+                    object defVal = this.GetDefaultValue("EdgeStyle", out propResult);
                     if (propResult != PropertyResults.Set)
                     {
                         style = (LineStyle) defVal;
@@ -280,7 +279,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults propResult = default(PropertyResults);
                 if (!this.Flashing_IsValid(type))
                 {
-                    object defVal = this.GetDefaultValue("Flashing", ref propResult);
+                    object defVal = this.GetDefaultValue("Flashing", out propResult);
                     if (propResult != PropertyResults.Set)
                     {
                         type = (FlashingType) defVal;

@@ -534,7 +534,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				PropertyResults result = new PropertyResults();
 				if (!this.SystemMessageTypes_IsValid(tmpValue))
 				{
-					object defaultValue = base.GetDefaultValue("SystemMessageTypes", ref result);
+					object defaultValue = base.GetDefaultValue("SystemMessageTypes", out result);
 					if (result != PropertyResults.Fail)
 						tmpValue = (SystemMessageTypes)defaultValue;
 				}

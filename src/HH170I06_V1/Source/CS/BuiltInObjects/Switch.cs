@@ -6,6 +6,7 @@ using System.Drawing;
 using Siemens.Welrator.Hmi.Utah.Common;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.GraphX;
+using Switch = Siemens.Welrator.Hmi.Utah.GraphX.Switch;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

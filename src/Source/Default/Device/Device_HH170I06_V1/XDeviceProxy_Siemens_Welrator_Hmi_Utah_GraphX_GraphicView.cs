@@ -73,7 +73,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults result = new PropertyResults();                
                 if (!this.AutoSizing_IsValid(value))
                 {
-                    object obj2 = base.GetDefaultValue("AutoSizing", ref result);
+                    object obj2 = base.GetDefaultValue("AutoSizing", out result);
                     if (result != PropertyResults.DefaultPropertyValueFailedToGet)
                         value = (AutoSizingType)obj2;
                 }
@@ -132,7 +132,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults result = new PropertyResults();                
                 if (!this.BackFillStyle_IsValid(value))
                 {
-                    object obj2 = base.GetDefaultValue("BackFillStyle", ref result);
+                    object obj2 = base.GetDefaultValue("BackFillStyle", out result);
                     if (result != PropertyResults.DefaultPropertyValueFailedToGet)
                         value = (FillStyle)obj2;
                 }
@@ -435,7 +435,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults result = new PropertyResults();                
                 if (!this.EdgeStyle_IsValid(value))
                 {
-                    object obj2 = base.GetDefaultValue("EdgeStyle", ref result);
+                    object obj2 = base.GetDefaultValue("EdgeStyle", out result);
                     if (result != PropertyResults.DefaultPropertyValueFailedToGet)
                         value = (LineStyle)obj2;
                 }
@@ -522,7 +522,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults result = new PropertyResults();                
                 if (!this.Flashing_IsValid(value))
                 {
-                    object obj2 = base.GetDefaultValue("Flashing", ref result);
+                    object obj2 = base.GetDefaultValue("Flashing", out result);
                     if (result != PropertyResults.DefaultPropertyValueFailedToGet)
                         value = (FlashingType)obj2;
                 }
@@ -656,7 +656,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults result = new PropertyResults();                
                 if (!this.LineEndShape_IsValid(value))
                 {
-                    object obj2 = base.GetDefaultValue("LineEndShape", ref result);
+                    object obj2 = base.GetDefaultValue("LineEndShape", out result);
                     if (result != PropertyResults.DefaultPropertyValueFailedToGet)
                         value = (LineEndShapeStyle)obj2;
                 }

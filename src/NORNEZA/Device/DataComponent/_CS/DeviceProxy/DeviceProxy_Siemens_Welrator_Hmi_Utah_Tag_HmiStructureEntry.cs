@@ -1,22 +1,16 @@
 using System;
 using System.ComponentModel;
-using Siemens.Welrator.Hmi.Utah.Common.Serialization;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common;
-using Siemens.Welrator.Hmi.Utah.Common.Base.TypeConverters;
 using Siemens.Welrator.Hmi.Utah.Tag;
-using Siemens.Welrator.Hmi.Utah.Screen;
-using Siemens.Welrator.Hmi.Utah.Screens;
 using Siemens.Welrator.Hmi.Utah.Text;
-using Siemens.Welrator.Hmi.Utah.Media;
 using System.Drawing.Design;
 using Siemens.Welrator.Hmi.Utah.Scripting;
 using System.Collections;
 using System.Windows.Forms;
 using Siemens.Welrator.Hmi.Utah.Common.UI;
-using Siemens.Welrator.Hmi.Utah.Tag.TagManagers;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

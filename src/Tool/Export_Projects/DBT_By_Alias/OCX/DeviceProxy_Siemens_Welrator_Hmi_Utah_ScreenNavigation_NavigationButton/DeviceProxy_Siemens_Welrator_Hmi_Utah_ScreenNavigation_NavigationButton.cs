@@ -5,21 +5,16 @@ using System.Drawing.Design;
 using System.Windows.Forms.Design;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.UI;
-using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorStdDialogs;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
-using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorsVGA;
-using Siemens.Welrator.Hmi.Utah.Groups.GroupDisplay;
-using Siemens.Welrator.Hmi.Utah.Text.Managers;
-using Siemens.Welrator.Hmi.Utah.Text.Foundation;
 using Siemens.Welrator.Hmi.Utah.Text;
-using Siemens.Welrator.Hmi.Utah.Graphics;
-using Siemens.Welrator.Hmi.Utah.HResults;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.ScreenNavigation;
 using Siemens.Welrator.Hmi.Utah.Project;
 using Siemens.Welrator.Hmi.Utah.GraphX.Design.Services;
+using UITypeEditorInPlace = Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
+using UITypeEditorLibrary = Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Design;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.Base.UITypeConverter;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.RTSecurity;
+using Rectangle = System.Drawing.Rectangle;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

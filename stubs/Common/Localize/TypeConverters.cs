@@ -1,0 +1,9 @@
+// Stand-in for the Utah engineering system (the host): type converters of its property grids (empty shells).
+using System.ComponentModel;
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Localize
+{
+	public class LocalizableTypeConverter : TypeConverter
+	{
+	}
+}

@@ -1,0 +1,25 @@
+// Stand-in for the Utah engineering system (the host): types.
+using System;
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX
+{
+	public class DateTimeType
+	{
+	}
+
+	public interface IHmiObjectHandleList
+	{
+	}
+
+	public class PointsCollection
+	{
+	}
+
+	public class SwitchDirection
+	{
+	}
+
+	public class SwitchType
+	{
+	}
+}

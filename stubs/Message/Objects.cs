@@ -1,0 +1,128 @@
+// Stand-in for the Utah engineering system (the host): its HMI objects.
+using System;
+using System.Collections;
+using System.Drawing;
+using Siemens.Welrator.Hmi.Utah.Common.Base;
+
+namespace Siemens.Welrator.Hmi.Utah.Message
+{
+	public class HmiAnalogMessage : HmiObject
+	{
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Acknowledged { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Arrived { get; set; }
+
+		public int Delay { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Departed { get; set; }
+
+		public static Siemens.Welrator.Hmi.Utah.Common.Base.FieldTypes FieldTypes1 { get; set; }
+
+		public static Siemens.Welrator.Hmi.Utah.Common.Base.Formats Formats1 { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Hysteresis { get; set; }
+
+		public bool HysteresisInPercent { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Message.HysteresisModes HysteresisMode { get; set; }
+
+		public bool HysteresisOnArrive { get; set; }
+
+		public bool HysteresisOnDepart { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Limit { get; set; }
+
+		public object LoopInAlarm { get; set; }
+
+		public bool LowerLimit { get; set; }
+
+		public static int MaxDelay { get; set; }
+
+		public static int MaxMessageNumber { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Message.TriggerModes TriggerMode { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle TriggerTag { get; set; }
+	}
+
+	public class HmiBitMessage : HmiObject
+	{
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Acknowledged { get; set; }
+
+		public int AcknowledgementReadBitNumber { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle AcknowledgementReadTag { get; set; }
+
+		public int AcknowledgementWriteBitNumber { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle AcknowledgementWriteTag { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Arrived { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Departed { get; set; }
+
+		public static Siemens.Welrator.Hmi.Utah.Common.Base.FieldTypes FieldTypes1 { get; set; }
+
+		public static Siemens.Welrator.Hmi.Utah.Common.Base.Formats Formats1 { get; set; }
+
+		public object LoopInAlarm { get; set; }
+
+		public static int MaxMessageNumber { get; set; }
+
+		public int TriggerBitNumber { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle TriggerTag { get; set; }
+	}
+
+	public class HmiMessageClass : HmiObject
+	{
+		public AcknowledgeModes AcknowledgeMode { get; set; }
+
+		public bool AcknowledgeOnArrive { get; set; }
+
+		public HmiObjectHandle AcknowledgedText { get; set; }
+
+		public HmiObjectHandle AliasText { get; set; }
+
+		public Color ArrivedAcknowledgedBackColor { get; set; }
+
+		public FlashModes ArrivedAcknowledgedFlashing { get; set; }
+
+		public Color ArrivedBackColor { get; set; }
+
+		public Color ArrivedDepartedAcknowledgedBackColor { get; set; }
+
+		public FlashModes ArrivedDepartedAcknowledgedFlashing { get; set; }
+
+		public Color ArrivedDepartedBackColor { get; set; }
+
+		public FlashModes ArrivedDepartedFlashing { get; set; }
+
+		public FlashModes ArrivedFlashing { get; set; }
+
+		public HmiObjectHandle ArrivedText { get; set; }
+
+		public uint ClassNumber { get; set; }
+
+		public HmiObjectHandle DepartedText { get; set; }
+
+		public string EmailAddress { get; set; }
+
+		public string LocalizedName { get; set; }
+
+		public static int MaxTextLength { get; set; }
+	}
+
+	public class HmiMessageGroup : HmiObject
+	{
+		public uint GroupNumber { get; set; }
+	}
+
+	public class MessageIndicator : Siemens.Welrator.Hmi.Utah.GraphX.HmiScreenItem
+	{
+	}
+
+	public class MessageWindow : Siemens.Welrator.Hmi.Utah.GraphX.HmiScreenItem
+	{
+	}
+}

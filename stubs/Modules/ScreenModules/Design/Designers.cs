@@ -1,0 +1,9 @@
+// Stand-in for the Utah engineering system (the host): screen designers (empty shells).
+using System.ComponentModel.Design;
+
+namespace Siemens.Welrator.Hmi.Utah.Modules.ScreenModules.Design
+{
+	public class ScreenModuleEditorRootDesigner : ComponentDesigner
+	{
+	}
+}

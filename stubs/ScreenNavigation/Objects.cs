@@ -1,0 +1,106 @@
+// Stand-in for the Utah engineering system (the host): its HMI objects.
+using System;
+using System.Collections;
+using System.Drawing;
+using Siemens.Welrator.Hmi.Utah.Common.Base;
+
+namespace Siemens.Welrator.Hmi.Utah.ScreenNavigation
+{
+	public class NavControlSettings : HmiObject
+	{
+	}
+
+	public class NavigationButton : Siemens.Welrator.Hmi.Utah.GraphX.HmiScreenItem
+	{
+	}
+
+	public class NavigationControl : Siemens.Welrator.Hmi.Utah.GraphX.HmiScreenItem
+	{
+	}
+
+	public class ScreenNavNode : HmiObject
+	{
+		public bool ActiveCategoryChanged { get; set; }
+
+		public bool AddNavigationBar { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.ScreenNavigation.ControlInclusion ButtonIncluded { get; set; }
+
+		public bool Collapsed { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle FirstNodeHandle { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.ScreenNavigation.ScreenNavNode NextNode { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle NextScreenHandle { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle PrevScreenHandle { get; set; }
+
+		public bool PropertyChanged { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle ScreenObjectHandle { get; set; }
+
+		public bool ViewDirectConnection { get; set; }
+	}
+
+	public class ScreenNavObject : HmiObject
+	{
+		public bool AdaptSoftKeys { get; set; }
+
+		public bool AddNavigationControl { get; set; }
+
+		public int ButtonPadding { get; set; }
+
+		public int Columns { get; set; }
+
+		public string Dock { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType FirstChildButtonMode { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle FirstChildButtonText { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle FirstChildPictureOff { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType LeftButtonMode { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LeftButtonText { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LeftPictureOff { get; set; }
+
+		public System.Collections.ArrayList OrderedList { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.ScreenNavigation.Orientation Orientation { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType ParentButtonMode { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle ParentButtonText { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle ParentPictureOff { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType RightButtonMode { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle RightButtonText { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle RightPictureOff { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType RootButtonMode { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle RootButtonText { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle RootPictureOff { get; set; }
+
+		public int Rows { get; set; }
+
+		public bool ShowAllChild { get; set; }
+
+		public bool ShowFirstChild { get; set; }
+
+		public bool ShowLeftRight { get; set; }
+
+		public bool ShowParent { get; set; }
+
+		public bool ShowRoot { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle StartScreen { get; set; }
+	}
+}

@@ -1,0 +1,40 @@
+// Stand-in for the Utah engineering system (the host): its HMI objects.
+using System;
+using System.Collections;
+using System.Drawing;
+using Siemens.Welrator.Hmi.Utah.Common.Base;
+
+namespace Siemens.Welrator.Hmi.Utah.Scripting
+{
+	public class HmiFunctionList : HmiObject
+	{
+		public System.String DelayedRebuildEvent { get; set; }
+
+		public System.String DelayedRedrawEvent { get; set; }
+	}
+
+	public class HmiFunctionListEntry : HmiObject
+	{
+		public HmiObjectHandle Function { get; set; }
+
+		public System.Int32 Position { get; set; }
+	}
+
+	public class HmiParameterInstance : HmiObject
+	{
+		public HmiObjectHandle HmiObjectValue { get; set; }
+
+		public System.Boolean IsFromSelection { get; set; }
+
+		public System.Object NativeValue { get; set; }
+
+		public System.Int32 Position { get; set; }
+	}
+
+	public class HmiSystemFunction : HmiObject
+	{
+		public System.String[] Filters { get; set; }
+
+		public System.String ScriptName { get; set; }
+	}
+}

@@ -1,0 +1,172 @@
+// Stand-in for the Utah engineering system (the host): its HMI objects.
+using System;
+using System.Collections;
+using System.Drawing;
+using Siemens.Welrator.Hmi.Utah.Common.Base;
+
+namespace Siemens.Welrator.Hmi.Utah.Tag
+{
+	public class HmiMultiplexEntry : HmiObject
+	{
+		public HmiObjectHandle HmiTag { get; set; }
+
+		public int ListIndex { get; set; }
+	}
+
+	public class HmiStructure : HmiObject
+	{
+		public int AdditionalLength { get; set; }
+
+		public bool AreaPointerValid { get; set; }
+
+		public int ArrayCount { get; set; }
+
+		public string AsId { get; set; }
+
+		public string AsTypeId { get; set; }
+
+		public int BitCount { get; set; }
+
+		public int ByteCount { get; set; }
+
+		public string Comment { get; set; }
+
+		public char[] DeadCharacters { get; set; }
+
+		public string DefaultLimitHigh { get; set; }
+
+		public string DefaultLimitHighLow { get; set; }
+
+		public string DefaultLimitLow { get; set; }
+
+		public string DefaultLimitLowHigh { get; set; }
+
+		public bool DefaultLinearScaling { get; set; }
+
+		public double DefaultScalingASValueHigh { get; set; }
+
+		public double DefaultScalingASValueLow { get; set; }
+
+		public double DefaultScalingOSValueHigh { get; set; }
+
+		public double DefaultScalingOSValueLow { get; set; }
+
+		public string DefaultStartValue { get; set; }
+
+		public string DefaultSubstituteValue { get; set; }
+
+		public int InternalDataType { get; set; }
+
+		public int MaxLength { get; set; }
+
+		public string Plc { get; set; }
+
+		public bool SupressThousandsSeparator { get; set; }
+
+		public DataTypeClass TypeClass { get; set; }
+	}
+
+	public class HmiStructureEntry : HmiObject
+	{
+		public Int32 StructBitOffset { get; set; }
+
+		public Int32 StructIndex { get; set; }
+
+		public Int32 StructOffset { get; set; }
+	}
+
+	public class HmiTag : HmiObject
+	{
+		public bool AboveUpperLimit { get; set; }
+
+		public long AcquisitionCycle { get; set; }
+
+		public object AcquisitionTriggerMode { get; set; }
+
+		public bool AddToParent { get; set; }
+
+		public object Address { get; set; }
+
+		public int ArrayCount { get; set; }
+
+		public object BelowLowerLimit { get; set; }
+
+		public bool CanCut { get; set; }
+
+		public bool CanDelete { get; set; }
+
+		public bool CanPaste { get; set; }
+
+		public bool CanReplace { get; set; }
+
+		public object ChangeValue { get; set; }
+
+		public string Comment { get; set; }
+
+		public string Connection { get; set; }
+
+		public object DataType { get; set; }
+
+		public int JobNumber { get; set; }
+
+		public int Length { get; set; }
+
+		public int LimitHigh { get; set; }
+
+		public bool LimitHighChecked { get; set; }
+
+		public bool LimitHighLow { get; set; }
+
+		public bool LimitHighLowMessage { get; set; }
+
+		public bool LimitHighLowMessageHandle { get; set; }
+
+		public bool LimitHighMessage { get; set; }
+
+		public bool LimitHighMessageHandle { get; set; }
+
+		public object LimitLow { get; set; }
+
+		public bool LimitLowChecked { get; set; }
+
+		public bool LimitLowHigh { get; set; }
+
+		public bool LimitLowHighMessage { get; set; }
+
+		public bool LimitLowHighMessageHandle { get; set; }
+
+		public bool LimitLowMessage { get; set; }
+
+		public bool LimitLowMessageHandle { get; set; }
+
+		public bool LinearScaling { get; set; }
+
+		public bool MultiplexArray { get; set; }
+
+		public string MultiplexEntries { get; set; }
+
+		public string MultiplexIndex { get; set; }
+
+		public object MultiplexTags { get; set; }
+
+		public double ScalingASHigh { get; set; }
+
+		public double ScalingASLow { get; set; }
+
+		public double ScalingOSHigh { get; set; }
+
+		public double ScalingOSLow { get; set; }
+
+		public int SortIndex { get; set; }
+
+		public string StartValue { get; set; }
+
+		public string StructureEntry { get; set; }
+
+		public object Symbol { get; set; }
+
+		public bool UpdateHierarchy { get; set; }
+
+		public bool UseMultiplexing { get; set; }
+	}
+}
