@@ -41,13 +41,13 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 			ClearScreen,
 			GenerateScreen,
 		}
-		public System.Type CollectionChanged { get; set; }
+		public event Siemens.Welrator.Hmi.Utah.GraphX.CollectionInHmiScreenChangeEventHandler CollectionChanged;
 
 		public ArrayList[] ES2RTLayerBlob { get; set; }
 
-		public System.Type HmiScreenItemChanged { get; set; }
+		public event EventHandler HmiScreenItemChanged;
 
-		public object HmiScreenScreenSizeChanged { get; set; }
+		public event Siemens.Welrator.Hmi.Utah.GraphX.HmiScreenSizeChangedEventHandler HmiScreenScreenSizeChanged;
 
 		public string HmiSubType { get; set; }
 
@@ -67,7 +67,7 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 
 		public ArrayList ES2RTHmiScreenItems { get; set; }
 
-		public Type HmiScreenItemChildObjectChanged { get; set; }
+		public event Siemens.Welrator.Hmi.Utah.Common.Base.ObjectChangedEventHandler HmiScreenItemChildObjectChanged;
 
 		public string HmiSubType { get; set; }
 	}

@@ -8,13 +8,13 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 {
 	public class HmiAnalogMessage : HmiObject
 	{
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Acknowledged { get; set; }
+		public event EventHandler Acknowledged;
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Arrived { get; set; }
+		public event EventHandler Arrived;
 
 		public int Delay { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Departed { get; set; }
+		public event EventHandler Departed;
 
 		public static Siemens.Welrator.Hmi.Utah.Common.Base.FieldTypes FieldTypes1 { get; set; }
 
@@ -32,7 +32,7 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 
 		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Limit { get; set; }
 
-		public object LoopInAlarm { get; set; }
+		public event EventHandler LoopInAlarm;
 
 		public bool LowerLimit { get; set; }
 
@@ -47,7 +47,7 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 
 	public class HmiBitMessage : HmiObject
 	{
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Acknowledged { get; set; }
+		public event EventHandler Acknowledged;
 
 		public int AcknowledgementReadBitNumber { get; set; }
 
@@ -57,15 +57,15 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 
 		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle AcknowledgementWriteTag { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Arrived { get; set; }
+		public event EventHandler Arrived;
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Departed { get; set; }
+		public event EventHandler Departed;
 
 		public static Siemens.Welrator.Hmi.Utah.Common.Base.FieldTypes FieldTypes1 { get; set; }
 
 		public static Siemens.Welrator.Hmi.Utah.Common.Base.Formats Formats1 { get; set; }
 
-		public object LoopInAlarm { get; set; }
+		public event EventHandler LoopInAlarm;
 
 		public static int MaxMessageNumber { get; set; }
 

@@ -20,7 +20,7 @@ namespace Siemens.Welrator.Hmi.Utah.ScreenNavigation
 
 	public class ScreenNavNode : HmiObject
 	{
-		public bool ActiveCategoryChanged { get; set; }
+		public event EventHandler ActiveCategoryChanged;
 
 		public bool AddNavigationBar { get; set; }
 
@@ -36,7 +36,7 @@ namespace Siemens.Welrator.Hmi.Utah.ScreenNavigation
 
 		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle PrevScreenHandle { get; set; }
 
-		public bool PropertyChanged { get; set; }
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
 		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle ScreenObjectHandle { get; set; }
 
@@ -53,7 +53,7 @@ namespace Siemens.Welrator.Hmi.Utah.ScreenNavigation
 
 		public int Columns { get; set; }
 
-		public string Dock { get; set; }
+		public System.Windows.Forms.DockStyle Dock { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType FirstChildButtonMode { get; set; }
 

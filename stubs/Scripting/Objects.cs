@@ -8,9 +8,9 @@ namespace Siemens.Welrator.Hmi.Utah.Scripting
 {
 	public class HmiFunctionList : HmiObject
 	{
-		public System.String DelayedRebuildEvent { get; set; }
+		public event Siemens.Welrator.Hmi.Utah.Common.Services.RecordDelayEventHandler DelayedRebuildEvent;
 
-		public System.String DelayedRedrawEvent { get; set; }
+		public event Siemens.Welrator.Hmi.Utah.Common.Services.RecordDelayEventHandler DelayedRedrawEvent;
 	}
 
 	public class HmiFunctionListEntry : HmiObject

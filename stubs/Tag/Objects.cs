@@ -77,7 +77,7 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 	public class HmiTag : HmiObject
 	{
-		public bool AboveUpperLimit { get; set; }
+		public event EventHandler AboveUpperLimit;
 
 		public long AcquisitionCycle { get; set; }
 
@@ -89,7 +89,7 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 		public int ArrayCount { get; set; }
 
-		public object BelowLowerLimit { get; set; }
+		public event EventHandler BelowLowerLimit;
 
 		public bool CanCut { get; set; }
 
@@ -99,7 +99,7 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 		public bool CanReplace { get; set; }
 
-		public object ChangeValue { get; set; }
+		public event EventHandler ChangeValue;
 
 		public string Comment { get; set; }
 

@@ -46,7 +46,7 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 
 	public class HmiProjectLanguageSettings : HmiObject
 	{
-		public object EditingLanguageChanging { get; set; }
+		public event EventHandler EditingLanguageChanging;
 	}
 
 	public class HmiText : HmiObject

@@ -10,4 +10,10 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	public class HmiObjectHandleList
 	{
 	}
+
+	/// <summary>A value that maps itself to what a device can show.</summary>
+	public interface IMapToDevice
+	{
+		object Map(IHmiObject hmiObject);
+	}
 }
