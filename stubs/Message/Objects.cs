@@ -6,7 +6,7 @@ using Siemens.Welrator.Hmi.Utah.Common.Base;
 
 namespace Siemens.Welrator.Hmi.Utah.Message
 {
-	public class HmiAnalogMessage : HmiObject
+	public class HmiAnalogMessage : HmiMessage
 	{
 		public event EventHandler Acknowledged;
 
@@ -45,7 +45,7 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle TriggerTag { get; set; }
 	}
 
-	public class HmiBitMessage : HmiObject
+	public class HmiBitMessage : HmiMessage
 	{
 		public event EventHandler Acknowledged;
 
@@ -124,5 +124,22 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 
 	public class MessageWindow : Siemens.Welrator.Hmi.Utah.GraphX.HmiScreenItem
 	{
+	}
+
+	public class HmiMessage : HmiObject
+	{
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle DefaultText { get; set; }
+
+		public System.Collections.IList Es2rtMessageTexts { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle InfoText { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MessageClass { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MessageGroup { get; set; }
+
+		public uint MessageNumber { get; set; }
+
+		public bool Reported { get; set; }
 	}
 }

@@ -73,19 +73,46 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 		public Int32 StructIndex { get; set; }
 
 		public Int32 StructOffset { get; set; }
+		public Int32 ArrayCount { get; set; }
+
+		public System.String Comment { get; set; }
+
+		public HmiObjectHandle DataType { get; set; }
+
+		public Int32 Length { get; set; }
+
+		public HmiObjectHandle LimitHigh { get; set; }
+
+		public HmiObjectHandle LimitHighLow { get; set; }
+
+		public HmiObjectHandle LimitLow { get; set; }
+
+		public HmiObjectHandle LimitLowHigh { get; set; }
+
+		public Boolean LinearScaling { get; set; }
+
+		public Double ScalingASHigh { get; set; }
+
+		public Double ScalingASLow { get; set; }
+
+		public Double ScalingOSHigh { get; set; }
+
+		public Double ScalingOSLow { get; set; }
+
+		public System.String StartValue { get; set; }
 	}
 
 	public class HmiTag : HmiObject
 	{
 		public event EventHandler AboveUpperLimit;
 
-		public long AcquisitionCycle { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle AcquisitionCycle { get; set; }
 
-		public object AcquisitionTriggerMode { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Tag.AcquisitionModes AcquisitionTriggerMode { get; set; }
 
 		public bool AddToParent { get; set; }
 
-		public object Address { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Address { get; set; }
 
 		public int ArrayCount { get; set; }
 
@@ -103,51 +130,51 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 		public string Comment { get; set; }
 
-		public string Connection { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Connection { get; set; }
 
-		public object DataType { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle DataType { get; set; }
 
 		public int JobNumber { get; set; }
 
 		public int Length { get; set; }
 
-		public int LimitHigh { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitHigh { get; set; }
 
 		public bool LimitHighChecked { get; set; }
 
-		public bool LimitHighLow { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitHighLow { get; set; }
 
 		public bool LimitHighLowMessage { get; set; }
 
-		public bool LimitHighLowMessageHandle { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitHighLowMessageHandle { get; set; }
 
 		public bool LimitHighMessage { get; set; }
 
-		public bool LimitHighMessageHandle { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitHighMessageHandle { get; set; }
 
-		public object LimitLow { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitLow { get; set; }
 
 		public bool LimitLowChecked { get; set; }
 
-		public bool LimitLowHigh { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitLowHigh { get; set; }
 
 		public bool LimitLowHighMessage { get; set; }
 
-		public bool LimitLowHighMessageHandle { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitLowHighMessageHandle { get; set; }
 
 		public bool LimitLowMessage { get; set; }
 
-		public bool LimitLowMessageHandle { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitLowMessageHandle { get; set; }
 
 		public bool LinearScaling { get; set; }
 
-		public bool MultiplexArray { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MultiplexArray { get; set; }
 
 		public string MultiplexEntries { get; set; }
 
-		public string MultiplexIndex { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MultiplexIndex { get; set; }
 
-		public object MultiplexTags { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MultiplexTags { get; set; }
 
 		public double ScalingASHigh { get; set; }
 
@@ -161,9 +188,9 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 		public string StartValue { get; set; }
 
-		public string StructureEntry { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle StructureEntry { get; set; }
 
-		public object Symbol { get; set; }
+		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Symbol { get; set; }
 
 		public bool UpdateHierarchy { get; set; }
 

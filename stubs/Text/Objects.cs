@@ -27,11 +27,11 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 		public Hashtable InternalImages { get; set; }
 	}
 
-	public class HmiImageList : HmiObject
+	public class HmiImageList : HmiTextImageList
 	{
 	}
 
-	public class HmiImageRange : HmiObject
+	public class HmiImageRange : HmiTextImageRange
 	{
 	}
 
@@ -44,12 +44,12 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 	{
 	}
 
-	public class HmiProjectLanguageSettings : HmiObject
+	public class HmiProjectLanguageSettings : BaseLanguageSettings
 	{
 		public event EventHandler EditingLanguageChanging;
 	}
 
-	public class HmiText : HmiObject
+	public class HmiText : BaseText
 	{
 	}
 
@@ -120,11 +120,11 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 		public event Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectEventHandler ObjectUnDeletedEvent;
 	}
 
-	public class HmiTextList : HmiObject
+	public class HmiTextList : HmiTextImageList
 	{
 	}
 
-	public class HmiTextRange : HmiObject
+	public class HmiTextRange : HmiTextImageRange
 	{
 		public System.Collections.IList GeneratorAssemblies { get; set; }
 
@@ -133,7 +133,7 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Parent { get; set; }
 	}
 
-	public class HmiUIText : HmiObject
+	public class HmiUIText : BaseText
 	{
 	}
 
@@ -141,7 +141,48 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 	{
 	}
 
-	public class HmiUiLanguageSettings : HmiObject
+	public class HmiUiLanguageSettings : BaseLanguageSettings
 	{
+	}
+
+	public class BaseText : HmiObject
+	{
+		public System.Collections.Hashtable FormattedTextHashtable { get; set; }
+
+		public bool IsFormattedText { get; set; }
+
+		public bool IsHiddenText { get; set; }
+
+		public bool IsMultiline { get; set; }
+
+		public bool IsSystemMessageText { get; set; }
+
+		public int MaxLength { get; set; }
+
+		public System.Collections.Hashtable PlainTextHashtable { get; set; }
+
+		public string TextType { get; set; }
+	}
+
+	public class HmiTextImageList : HmiObject
+	{
+		public string Comment { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Common.Base.IHmiObject DisplayedObject { get; set; }
+
+		public System.Collections.IList ListEntries { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Text.ListRange ListRange { get; set; }
+
+		public Siemens.Welrator.Hmi.Utah.Text.ListType ListType { get; set; }
+
+		public System.Collections.IList UnSortedListEntries { get; set; }
+	}
+
+	public class BaseLanguageSettings : HmiObject
+	{
+		public string EditingLanguageName { get; set; }
+
+		public string ReferenceLanguageName { get; set; }
 	}
 }

@@ -93,6 +93,39 @@ namespace Siemens.Welrator.Hmi.Utah.TIA.Synchronizer.Image
 		public event ObjectRenamedEventHandler ObjectRenamedEvent;
 
 		public event HmiObjectEventHandler ObjectUnDeletedEvent;
+		public bool AddToParent { get; set; }
+
+		public bool CanCopy { get; set; }
+
+		public bool CanCut { get; set; }
+
+		public bool CanDelete { get; set; }
+
+		public bool CanPaste { get; set; }
+
+		public bool CanReplace { get; set; }
+
+		public HmiObjectHandle ChildContainer { get; set; }
+
+		public HmiObjectHandle Container { get; set; }
+
+		public int CreatorId { get; set; }
+
+		public IDictionary CurrentState { get; set; }
+
+		public string DefaultFolderName { get; set; }
+
+		public Guid DeviceId { get; set; }
+
+		public int DeviceNumber { get; set; }
+
+		public string HmiTypeNamePlural { get; set; }
+
+		public string InternalName { get; set; }
+
+		public bool IsUnflushed { get; set; }
+
+		public int NameCacheSize { get; set; }
 	}
 
 	public class S7HmiTL : HmiObject
