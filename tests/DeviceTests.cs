@@ -57,7 +57,7 @@ namespace Siemens.Welrator.Hmi.Utah.Tests
 			}
 			finally
 			{
-				Directory.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AddIns"), true);
+				Directory.Delete(folder, true);
 			}
 		}
 

@@ -3,7 +3,7 @@ using System;
 
 namespace Siemens.Welrator.Hmi.Utah.Recipe
 {
-	public class ViewTypeEs
+	public enum ViewTypeEs
 	{
 	}
 }
