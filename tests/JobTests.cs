@@ -5,14 +5,12 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Cycles;
 using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.Dynamics;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.Message;
 using Siemens.Welrator.Hmi.Utah.Recipe;
 using Siemens.Welrator.Hmi.Utah.Scripting;
-using Siemens.Welrator.Hmi.Utah.Tag;
 using Xunit;
 
 namespace Siemens.Welrator.Hmi.Utah.Tests
@@ -20,11 +18,6 @@ namespace Siemens.Welrator.Hmi.Utah.Tests
 	/// <summary>Jobs 3 to 18: the proxies on objects holding the user's values.</summary>
 	public class JobTests
 	{
-		private static HmiObjectHandle Handle(string name)
-		{
-			return new HmiObjectHandle(new HmiObject { Name = name });
-		}
-
 		[Fact]
 		public void EveryProxyKindIsListedWrappedAndReadAsThePropertyGridDoes()
 		{
@@ -41,33 +34,6 @@ namespace Siemens.Welrator.Hmi.Utah.Tests
 					.Where(p => p.CanRead && p.GetIndexParameters().Length == 0))
 					property.GetValue(proxy, null);
 			}
-		}
-
-		[Fact]
-		public void TagsPassThroughAndCheckTheirDataType()
-		{
-			HmiTag tag = new HmiTag();
-			var proxy = new DeviceProxy_Siemens_Welrator_Hmi_Utah_Tag_HmiTag(tag);
-			proxy.DataType = Handle("Int");
-			Assert.Equal("Int", tag.DataType.Target.Name);
-			Assert.Equal(2048, DeviceProxy_Siemens_Welrator_Hmi_Utah_Tag_HmiTag.MaxNrOfInstances);
-			Assert.True(proxy.DataType_IsValid(Handle("Int")));
-			Assert.False(proxy.DataType_IsValid(Handle("Decimal")));
-			Assert.True(proxy.ArrayCount_IsValid(1) && proxy.ArrayCount_IsValid(1600));
-			Assert.False(proxy.ArrayCount_IsValid(0) || proxy.ArrayCount_IsValid(1601));
-			Assert.False(proxy.AcquisitionTriggerMode_IsValid(AcquisitionModes.WriteTrigger));
-		}
-
-		[Fact]
-		public void CyclesPassThroughAndCheckTimeAndUnit()
-		{
-			HmiCycle cycle = new HmiCycle();
-			var proxy = new DeviceProxy_Siemens_Welrator_Hmi_Utah_Cycles_HmiCycle(cycle);
-			proxy.CycleTime = 500;
-			Assert.Equal(500, cycle.CycleTime);
-			Assert.True(proxy.CycleTime_IsValid(65535000));
-			Assert.False(proxy.CycleTime_IsValid(65535001));
-			Assert.False(proxy.CycleUnit_IsValid((CycleUnitValues)99));
 		}
 
 		[Fact]

@@ -10,11 +10,9 @@ namespace Siemens.Welrator.Hmi.Utah.Communication
 
 	public enum IntegrationStates
 	{
-
 	}
 
 	public enum AreaPointerTypes
 	{
-
 	}
 }

@@ -13,6 +13,5 @@ namespace Siemens.Welrator.Hmi.Utah.Cycles
 
 	public enum TimeBaseValues
 	{
-
 	}
 }

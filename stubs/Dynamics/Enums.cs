@@ -3,10 +3,25 @@ using System;
 
 namespace Siemens.Welrator.Hmi.Utah.Dynamics
 {
-	[Flags]
 	public enum FlashingType
 	{
 		NoFlashing = 0,
 		Flashing = 1,
+	}
+
+	public enum ControlEnableState
+	{
+	}
+
+	public class DynamicTriggerItem
+	{
+	}
+
+	public enum VisibilityState
+	{
+	}
+
+	public class VisibilityPropView
+	{
 	}
 }

@@ -15,14 +15,6 @@ namespace Siemens.Welrator.Hmi.Utah.Dynamics
 	{
 	}
 
-	public class ControlEnableState
-	{
-	}
-
-	public class DynamicTriggerItem
-	{
-	}
-
 	public interface IHmiPersistObject
 	{
 	}
@@ -40,14 +32,6 @@ namespace Siemens.Welrator.Hmi.Utah.Dynamics
 	}
 
 	public class PropertyModificationPropView
-	{
-	}
-
-	public class VisibilityState
-	{
-	}
-
-	public class VisibilityPropView
 	{
 	}
 }

@@ -15,12 +15,11 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		Top = 1,
 	}
 
-	[Flags]
 	public enum AutoSizingType
 	{
-		None = 1,
-		NoAutoSizing = 2,
-		StretchPicture = 4,
+		None = 0,
+		NoAutoSizing = 1,
+		StretchPicture = 2,
 	}
 
 	public enum BarColorType
@@ -82,15 +81,15 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		WithoutArguments = 1,
 	}
 
-	[Flags]
+	/// <summary>Fill styles; the IO field and polygon proxies compare Solid and Transparent as 0 and 65536.</summary>
 	public enum FillStyle
 	{
-		Solid = 1,
-		Transparent = 2,
-		Hollow = 4,
-		NoValue = 8,
-		gtarrMaximumStandardFillStyle = 16,
-		gtarrTransparent = 32,
+		NoValue = -1,
+		Solid = 0,
+		Hollow = 1,
+		Transparent = 65536,
+		gtarrMaximumStandardFillStyle = Solid,
+		gtarrTransparent = Transparent,
 	}
 
 	public enum FlashingRate
@@ -98,29 +97,29 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		Medium = 0,
 	}
 
-	[Flags]
+	/// <summary>Flashing kinds; the proxies check ranges from None upwards.</summary>
 	public enum FlashingType
 	{
-		None = 1,
-		ToggleOnOff = 2,
-		BorderColor = 4,
-		Inverse = 8,
-		NoValue = 16,
-		Flashing_2s = 32,
-		Both = 64,
-		BackColor = 128,
-		Visible = 256,
-		Advanced = 512,
-		On = 1024,
-		Slow = 2048,
-		BackColoring = 4096,
-		Medium = 8192,
-		Colors = 16384,
-		BorderAndBackColor = 32768,
-		ColorTable = 65536,
-		NoFlashing = 131072,
-		Flashing = 262144,
-		BlackAndWhite = 524288,
+		NoValue = -1,
+		None = 0,
+		ToggleOnOff = 1,
+		BorderColor = 2,
+		Inverse = 3,
+		Flashing_2s = 4,
+		Both = 5,
+		BackColor = 6,
+		Visible = 7,
+		Advanced = 8,
+		On = 9,
+		Slow = 10,
+		BackColoring = 11,
+		Medium = 12,
+		Colors = 13,
+		BorderAndBackColor = 14,
+		ColorTable = 15,
+		NoFlashing = 16,
+		Flashing = 17,
+		BlackAndWhite = 18,
 	}
 
 	public enum GraphicIOFieldType
@@ -138,20 +137,20 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		InOutput = 0,
 	}
 
-	[Flags]
+	/// <summary>Line end shapes; the IO field and polygon proxies compare Round and Flat as 0 and 512.</summary>
 	public enum LineEndShapeStyle
 	{
-		Round = 1,
-		Cut = 2,
-		Flat = 4,
-		Square = 8,
-		Butt = 16,
-		LineEndsArrow = 32,
-		Plane = 64,
-		Cropped = 128,
-		Rectangle = 256,
-		StandardArrow = 512,
-		Noninterrupted = 1024,
+		Round = 0,
+		Square = 1,
+		Butt = 2,
+		Cut = 3,
+		LineEndsArrow = 4,
+		Noninterrupted = 5,
+		Rectangle = 6,
+		StandardArrow = 7,
+		Plane = 8,
+		Cropped = 9,
+		Flat = 512,
 	}
 
 	public enum LineEndStyle
@@ -160,29 +159,28 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		Arrow = 1,
 	}
 
-	[Flags]
 	public enum LineFillStyle
 	{
-		Transparent = 1,
-		Opaque = 2,
-		Solid = 4,
+		Transparent = 0,
+		Opaque = 1,
+		Solid = 2,
 	}
 
-	[Flags]
+	/// <summary>Line styles; the IO field, polygon and switch proxies compare None and Solid as -1 and 0.</summary>
 	public enum LineStyle
 	{
-		Empty = 1,
-		Solid = 2,
-		None = 4,
-		Dashed = 8,
-		NoValue = 16,
-		Dash = 32,
-		gtarrDash = 64,
-		gtarrSolid = 128,
-		Dotted = 256,
-		NoEdge = 512,
-		SolidLine = 1024,
-		FlatThick = 2048,
+		NoValue = -2,
+		None = -1,
+		Solid = 0,
+		Dash = 1,
+		Dashed = 2,
+		Dotted = 3,
+		FlatThick = 4,
+		Empty = 5,
+		NoEdge = 6,
+		SolidLine = 7,
+		gtarrSolid = Solid,
+		gtarrDash = Dash,
 	}
 
 	public enum MessageViewModes
@@ -269,6 +267,13 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 
 	public enum SymbolicIOFieldType
 	{
+	}
 
+	public enum SwitchDirection
+	{
+	}
+
+	public enum SwitchType
+	{
 	}
 }

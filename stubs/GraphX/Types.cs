@@ -14,12 +14,4 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 	public class PointsCollection
 	{
 	}
-
-	public class SwitchDirection
-	{
-	}
-
-	public class SwitchType
-	{
-	}
 }

@@ -5,16 +5,13 @@ namespace Siemens.Welrator.Hmi.Utah.RTSecurity
 {
 	public enum RTUserType
 	{
-
 	}
 
 	public enum RTGroupType
 	{
-
 	}
 
 	public enum RTAuthorizationType
 	{
-
 	}
 }

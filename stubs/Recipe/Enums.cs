@@ -13,4 +13,8 @@ namespace Siemens.Welrator.Hmi.Utah.Recipe
 		File = 0,
 		StorageCard = 1,
 	}
+
+	public enum ViewTypeEs
+	{
+	}
 }

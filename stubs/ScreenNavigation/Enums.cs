@@ -5,11 +5,9 @@ namespace Siemens.Welrator.Hmi.Utah.ScreenNavigation
 {
 	public enum Orientation
 	{
-
 	}
 
 	public enum ControlInclusion
 	{
-
 	}
 }

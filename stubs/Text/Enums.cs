@@ -5,11 +5,9 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 {
 	public enum ListType
 	{
-
 	}
 
 	public enum ListRange
 	{
-
 	}
 }

@@ -1,4 +1,5 @@
 // Stand-in for the Utah engineering system (the host): type converters of its property grids (empty shells).
+using System;
 using System.ComponentModel;
 
 namespace Siemens.Welrator.Hmi.Utah.Common.Base
@@ -11,7 +12,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	{
 	}
 
-	public class BooleanTypeConverter : TypeConverter
+	public class BooleanTypeConverter : BooleanConverter
 	{
 	}
 
@@ -19,7 +20,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	{
 	}
 
-	public class ColorToRGBConverter : TypeConverter
+	public class ColorToRGBConverter : System.Drawing.ColorConverter
 	{
 	}
 
@@ -31,7 +32,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	{
 	}
 
-	public class DecimalTypeConverter : TypeConverter
+	public class DecimalTypeConverter : DecimalConverter
 	{
 	}
 
@@ -87,7 +88,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	{
 	}
 
-	public class IntegerTypeConverter : TypeConverter
+	public class IntegerTypeConverter : Int32Converter
 	{
 	}
 
@@ -127,8 +128,12 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	{
 	}
 
-	public class UIEnumTypeConverter : TypeConverter
+	public class UIEnumTypeConverter : EnumConverter
 	{
+		public UIEnumTypeConverter(Type type)
+			: base(type)
+		{
+		}
 	}
 
 	public class UIIOOutputFormatTypeConverter : TypeConverter
@@ -143,7 +148,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	{
 	}
 
-	public class UintTypeConverter : TypeConverter
+	public class UintTypeConverter : UInt32Converter
 	{
 	}
 
