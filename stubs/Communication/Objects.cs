@@ -19,6 +19,7 @@ namespace Siemens.Welrator.Hmi.Utah.Communication
 		public System.String MultiplexListBinaryString { get; set; }
 
 		public System.String PlcId { get; set; }
+
 		public System.String Address { get; set; }
 
 		public System.String DataType { get; set; }

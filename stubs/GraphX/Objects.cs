@@ -41,6 +41,7 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 			ClearScreen,
 			GenerateScreen,
 		}
+
 		public event Siemens.Welrator.Hmi.Utah.GraphX.CollectionInHmiScreenChangeEventHandler CollectionChanged;
 
 		public ArrayList[] ES2RTLayerBlob { get; set; }
@@ -52,8 +53,6 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		public string HmiSubType { get; set; }
 
 		public ArrayList[] LayerBlob { get; set; }
-
-		public System.Type SubType { get; set; }
 	}
 
 	public class HmiScreenItem : HmiObject, IPropertyAccess
@@ -63,6 +62,7 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 			KeyDown,
 			KeyUp,
 		}
+
 		public IHmiObjectHandleList Dynamics { get; set; }
 
 		public ArrayList ES2RTHmiScreenItems { get; set; }

@@ -73,6 +73,7 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 		public Int32 StructIndex { get; set; }
 
 		public Int32 StructOffset { get; set; }
+
 		public Int32 ArrayCount { get; set; }
 
 		public System.String Comment { get; set; }
@@ -110,21 +111,11 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 		public Siemens.Welrator.Hmi.Utah.Tag.AcquisitionModes AcquisitionTriggerMode { get; set; }
 
-		public bool AddToParent { get; set; }
-
 		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Address { get; set; }
 
 		public int ArrayCount { get; set; }
 
 		public event EventHandler BelowLowerLimit;
-
-		public bool CanCut { get; set; }
-
-		public bool CanDelete { get; set; }
-
-		public bool CanPaste { get; set; }
-
-		public bool CanReplace { get; set; }
 
 		public event EventHandler ChangeValue;
 

@@ -55,69 +55,11 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 
 	public class HmiTextImageRange : HmiObject
 	{
-		public bool AddToParent { get; set; }
-
-		public bool CanCopy { get; set; }
-
-		public bool CanCut { get; set; }
-
-		public bool CanDelete { get; set; }
-
-		public bool CanPaste { get; set; }
-
-		public bool CanReplace { get; set; }
-
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle ChildContainer { get; set; }
-
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Container { get; set; }
-
-		public int CreatorId { get; set; }
-
 		public System.Collections.IDictionary CurrentState { get; set; }
-
-		public string DefaultFolderName { get; set; }
-
-		public int DeviceNumber { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle EntryHandle { get; set; }
 
-		public System.Collections.IList GeneratorAssemblies { get; set; }
-
-		public string HmiTypeName { get; set; }
-
-		public string HmiTypeNamePlural { get; set; }
-
-		public string InternalName { get; set; }
-
-		public bool IsUnflushed { get; set; }
-
-		public System.DateTime LastModified { get; set; }
-
-		public int NameCacheSize { get; set; }
-
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Parent { get; set; }
-
 		public Siemens.Welrator.Hmi.Utah.Text.IRange RangeValue { get; set; }
-
-		public event Siemens.Welrator.Hmi.Utah.Common.Base.CopyPropertiesEventHandler CopyPropertiesEvent;
-
-		public event Siemens.Welrator.Hmi.Utah.Common.Base.CreateEventHandler CreateEvent;
-
-		public event System.EventHandler DestroyEvent;
-
-		public event Siemens.Welrator.Hmi.Utah.Common.Base.ObjectChangedEventHandler ObjectChangedEvent;
-
-		public event Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectEventHandler ObjectDeletedEvent;
-
-		public event Siemens.Welrator.Hmi.Utah.Common.Base.ObjectChangedEventHandler ObjectES2RTChangedEvent;
-
-		public event Siemens.Welrator.Hmi.Utah.Common.Base.ObjectLockedEventHandler ObjectLockedEvent;
-
-		public event Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectEventHandler ObjectModifiedEvent;
-
-		public event Siemens.Welrator.Hmi.Utah.Common.Base.ObjectRenamedEventHandler ObjectRenamedEvent;
-
-		public event Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectEventHandler ObjectUnDeletedEvent;
 	}
 
 	public class HmiTextList : HmiTextImageList
@@ -126,11 +68,6 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 
 	public class HmiTextRange : HmiTextImageRange
 	{
-		public System.Collections.IList GeneratorAssemblies { get; set; }
-
-		public System.DateTime LastModified { get; set; }
-
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Parent { get; set; }
 	}
 
 	public class HmiUIText : BaseText

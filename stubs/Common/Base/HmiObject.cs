@@ -44,13 +44,63 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 
 		public string HmiTypeName { get; set; }
 
-		public System.DateTime LastModified { get; set; }
+		public DateTime LastModified { get; set; }
 
 		public HmiObjectHandle Parent { get; set; }
 
 		public IHmiPersistObject Properties { get; set; }
 
 		public Type SubType { get; set; }
+
+		public bool AddToParent { get; set; }
+
+		public bool CanCopy { get; set; }
+
+		public bool CanCut { get; set; }
+
+		public bool CanDelete { get; set; }
+
+		public bool CanPaste { get; set; }
+
+		public bool CanReplace { get; set; }
+
+		public HmiObjectHandle ChildContainer { get; set; }
+
+		public HmiObjectHandle Container { get; set; }
+
+		public int CreatorId { get; set; }
+
+		public string DefaultFolderName { get; set; }
+
+		public int DeviceNumber { get; set; }
+
+		public string HmiTypeNamePlural { get; set; }
+
+		public string InternalName { get; set; }
+
+		public bool IsUnflushed { get; set; }
+
+		public int NameCacheSize { get; set; }
+
+		public event CopyPropertiesEventHandler CopyPropertiesEvent;
+
+		public event CreateEventHandler CreateEvent;
+
+		public event EventHandler DestroyEvent;
+
+		public event ObjectChangedEventHandler ObjectChangedEvent;
+
+		public event HmiObjectEventHandler ObjectDeletedEvent;
+
+		public event ObjectChangedEventHandler ObjectES2RTChangedEvent;
+
+		public event ObjectLockedEventHandler ObjectLockedEvent;
+
+		public event HmiObjectEventHandler ObjectModifiedEvent;
+
+		public event ObjectRenamedEventHandler ObjectRenamedEvent;
+
+		public event HmiObjectEventHandler ObjectUnDeletedEvent;
 	}
 
 	/// <summary>A reference from one HMI object to another.</summary>

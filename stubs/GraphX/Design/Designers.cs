@@ -23,7 +23,6 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX.Design
 	{
 	}
 
-
 	public class ScreenItemViewGraphicIOFieldDesigner : ComponentDesigner
 	{
 	}

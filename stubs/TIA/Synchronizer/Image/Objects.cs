@@ -74,128 +74,21 @@ namespace Siemens.Welrator.Hmi.Utah.TIA.Synchronizer.Image
 
 		public int TextLexId4 { get; set; }
 
-		public event CopyPropertiesEventHandler CopyPropertiesEvent;
-
-		public event CreateEventHandler CreateEvent;
-
-		public event EventHandler DestroyEvent;
-
-		public event ObjectChangedEventHandler ObjectChangedEvent;
-
-		public event HmiObjectEventHandler ObjectDeletedEvent;
-
-		public event ObjectChangedEventHandler ObjectES2RTChangedEvent;
-
-		public event ObjectLockedEventHandler ObjectLockedEvent;
-
-		public event HmiObjectEventHandler ObjectModifiedEvent;
-
-		public event ObjectRenamedEventHandler ObjectRenamedEvent;
-
-		public event HmiObjectEventHandler ObjectUnDeletedEvent;
-		public bool AddToParent { get; set; }
-
-		public bool CanCopy { get; set; }
-
-		public bool CanCut { get; set; }
-
-		public bool CanDelete { get; set; }
-
-		public bool CanPaste { get; set; }
-
-		public bool CanReplace { get; set; }
-
-		public HmiObjectHandle ChildContainer { get; set; }
-
-		public HmiObjectHandle Container { get; set; }
-
-		public int CreatorId { get; set; }
-
 		public IDictionary CurrentState { get; set; }
 
-		public string DefaultFolderName { get; set; }
-
 		public Guid DeviceId { get; set; }
-
-		public int DeviceNumber { get; set; }
-
-		public string HmiTypeNamePlural { get; set; }
-
-		public string InternalName { get; set; }
-
-		public bool IsUnflushed { get; set; }
-
-		public int NameCacheSize { get; set; }
 	}
 
 	public class S7HmiTL : HmiObject
 	{
-		public bool AddToParent { get; set; }
-
-		public bool CanCopy { get; set; }
-
-		public bool CanCut { get; set; }
-
-		public bool CanDelete { get; set; }
-
-		public bool CanPaste { get; set; }
-
-		public bool CanReplace { get; set; }
-
-		public HmiObjectHandle ChildContainer { get; set; }
-
-		public HmiObjectHandle Container { get; set; }
-
 		public Hashtable Contents { get; set; }
-
-		public int CreatorId { get; set; }
 
 		public IDictionary CurrentState { get; set; }
 
-		public string DefaultFolderName { get; set; }
-
 		public Guid DeviceId { get; set; }
-
-		public int DeviceNumber { get; set; }
-
-		public System.Collections.IList GeneratorAssemblies { get; set; }
-
-		public string HmiTypeName { get; set; }
-
-		public string HmiTypeNamePlural { get; set; }
-
-		public string InternalName { get; set; }
-
-		public bool IsUnflushed { get; set; }
-
-		public DateTime LastModified { get; set; }
-
-		public int NameCacheSize { get; set; }
-
-		public HmiObjectHandle Parent { get; set; }
 
 		public string S7Name { get; set; }
 
 		public string TSLastModified { get; set; }
-
-		public event CopyPropertiesEventHandler CopyPropertiesEvent;
-
-		public event CreateEventHandler CreateEvent;
-
-		public event EventHandler DestroyEvent;
-
-		public event ObjectChangedEventHandler ObjectChangedEvent;
-
-		public event HmiObjectEventHandler ObjectDeletedEvent;
-
-		public event ObjectChangedEventHandler ObjectES2RTChangedEvent;
-
-		public event ObjectLockedEventHandler ObjectLockedEvent;
-
-		public event HmiObjectEventHandler ObjectModifiedEvent;
-
-		public event ObjectRenamedEventHandler ObjectRenamedEvent;
-
-		public event HmiObjectEventHandler ObjectUnDeletedEvent;
 	}
 }
