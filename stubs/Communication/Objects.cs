@@ -8,40 +8,40 @@ namespace Siemens.Welrator.Hmi.Utah.Communication
 {
 	public class HmiAddress : HmiObject
 	{
-		public System.String AddressBinaryString { get; set; }
+		public string AddressBinaryString { get; set; }
 
 		public System.Byte[] ChannelBinary { get; set; }
 
 		public System.Collections.IList ChannelDesc { get; set; }
 
-		public System.String CpuId { get; set; }
+		public string CpuId { get; set; }
 
-		public System.String MultiplexListBinaryString { get; set; }
+		public string MultiplexListBinaryString { get; set; }
 
-		public System.String PlcId { get; set; }
+		public string PlcId { get; set; }
 
-		public System.String Address { get; set; }
+		public string Address { get; set; }
 
-		public System.String DataType { get; set; }
+		public string DataType { get; set; }
 	}
 
 	public class HmiAreaPointer : HmiObject
 	{
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle AcquisitionCycle { get; set; }
+		public HmiObjectHandle AcquisitionCycle { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.Tag.AcquisitionModes AcquisitionTriggerMode { get; set; }
 
 		public bool ActiveConnection { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Address { get; set; }
+		public HmiObjectHandle Address { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.Communication.AreaPointerTypes AreaPointerType { get; set; }
 
 		public string Comment { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Connection { get; set; }
+		public HmiObjectHandle Connection { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle DataType { get; set; }
+		public HmiObjectHandle DataType { get; set; }
 
 		public string DisplayName { get; set; }
 
@@ -49,7 +49,7 @@ namespace Siemens.Welrator.Hmi.Utah.Communication
 
 		public int NameIndex { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Symbol { get; set; }
+		public HmiObjectHandle Symbol { get; set; }
 	}
 
 	public class HmiConnection : HmiObject
@@ -70,7 +70,7 @@ namespace Siemens.Welrator.Hmi.Utah.Communication
 
 		public string ConnType { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle DeviceIf { get; set; }
+		public HmiObjectHandle DeviceIf { get; set; }
 
 		public string Driver { get; set; }
 
@@ -114,7 +114,7 @@ namespace Siemens.Welrator.Hmi.Utah.Communication
 
 		public bool ReceiveTOAlarms { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle ReferredConnection { get; set; }
+		public HmiObjectHandle ReferredConnection { get; set; }
 
 		public short ShortId { get; set; }
 

@@ -67,7 +67,7 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 
 		public ArrayList ES2RTHmiScreenItems { get; set; }
 
-		public event Siemens.Welrator.Hmi.Utah.Common.Base.ObjectChangedEventHandler HmiScreenItemChildObjectChanged;
+		public event ObjectChangedEventHandler HmiScreenItemChildObjectChanged;
 
 		public string HmiSubType { get; set; }
 	}

@@ -16,11 +16,11 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 
 		public event EventHandler Departed;
 
-		public static Siemens.Welrator.Hmi.Utah.Common.Base.FieldTypes FieldTypes1 { get; set; }
+		public static FieldTypes FieldTypes1 { get; set; }
 
-		public static Siemens.Welrator.Hmi.Utah.Common.Base.Formats Formats1 { get; set; }
+		public static Formats Formats1 { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Hysteresis { get; set; }
+		public HmiObjectHandle Hysteresis { get; set; }
 
 		public bool HysteresisInPercent { get; set; }
 
@@ -30,7 +30,7 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 
 		public bool HysteresisOnDepart { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Limit { get; set; }
+		public HmiObjectHandle Limit { get; set; }
 
 		public event EventHandler LoopInAlarm;
 
@@ -42,7 +42,7 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 
 		public Siemens.Welrator.Hmi.Utah.Message.TriggerModes TriggerMode { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle TriggerTag { get; set; }
+		public HmiObjectHandle TriggerTag { get; set; }
 	}
 
 	public class HmiBitMessage : HmiMessage
@@ -51,19 +51,19 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 
 		public int AcknowledgementReadBitNumber { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle AcknowledgementReadTag { get; set; }
+		public HmiObjectHandle AcknowledgementReadTag { get; set; }
 
 		public int AcknowledgementWriteBitNumber { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle AcknowledgementWriteTag { get; set; }
+		public HmiObjectHandle AcknowledgementWriteTag { get; set; }
 
 		public event EventHandler Arrived;
 
 		public event EventHandler Departed;
 
-		public static Siemens.Welrator.Hmi.Utah.Common.Base.FieldTypes FieldTypes1 { get; set; }
+		public static FieldTypes FieldTypes1 { get; set; }
 
-		public static Siemens.Welrator.Hmi.Utah.Common.Base.Formats Formats1 { get; set; }
+		public static Formats Formats1 { get; set; }
 
 		public event EventHandler LoopInAlarm;
 
@@ -71,7 +71,7 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 
 		public int TriggerBitNumber { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle TriggerTag { get; set; }
+		public HmiObjectHandle TriggerTag { get; set; }
 	}
 
 	public class HmiMessageClass : HmiObject
@@ -128,15 +128,15 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 
 	public class HmiMessage : HmiObject
 	{
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle DefaultText { get; set; }
+		public HmiObjectHandle DefaultText { get; set; }
 
 		public System.Collections.IList Es2rtMessageTexts { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle InfoText { get; set; }
+		public HmiObjectHandle InfoText { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MessageClass { get; set; }
+		public HmiObjectHandle MessageClass { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MessageGroup { get; set; }
+		public HmiObjectHandle MessageGroup { get; set; }
 
 		public uint MessageNumber { get; set; }
 

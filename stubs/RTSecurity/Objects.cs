@@ -8,30 +8,30 @@ namespace Siemens.Welrator.Hmi.Utah.RTSecurity
 {
 	public class HmiRTAuthorization : HmiObject
 	{
-		public System.UInt32 AuthorizationNumber { get; set; }
+		public uint AuthorizationNumber { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.RTSecurity.RTAuthorizationType AuthorizationType { get; set; }
 
-		public System.String Comment { get; set; }
+		public string Comment { get; set; }
 
-		public System.Boolean IsValidOnDevice { get; set; }
+		public bool IsValidOnDevice { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle ShortName { get; set; }
+		public HmiObjectHandle ShortName { get; set; }
 	}
 
 	public class HmiRTGroup : HmiObject
 	{
 		public Siemens.Welrator.Hmi.Utah.RTSecurity.IRTObjectCollection Authorizations { get; set; }
 
-		public System.String Comment { get; set; }
+		public string Comment { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle DisplayName { get; set; }
+		public HmiObjectHandle DisplayName { get; set; }
 
-		public System.Int32 GroupNumber { get; set; }
+		public int GroupNumber { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.RTSecurity.RTGroupType GroupType { get; set; }
 
-		public System.Boolean HasAllAuthorizations { get; set; }
+		public bool HasAllAuthorizations { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.RTSecurity.IRTObjectCollection Users { get; set; }
 	}
@@ -42,21 +42,21 @@ namespace Siemens.Welrator.Hmi.Utah.RTSecurity
 
 	public class HmiRTUser : HmiObject
 	{
-		public System.String Comment { get; set; }
+		public string Comment { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.RTSecurity.IRTObjectCollection Groups { get; set; }
 
-		public System.Int32 LogoutTime { get; set; }
+		public int LogoutTime { get; set; }
 
-		public static System.Int32 NumberOfGroups { get; set; }
+		public static int NumberOfGroups { get; set; }
 
-		public System.String Password { get; set; }
+		public string Password { get; set; }
 
 		public uint[] RuntimeAuthorizationNumbers { get; set; }
 
 		public System.Collections.ICollection RuntimeAuthorizations { get; set; }
 
-		public static System.String UserNameCheckRule { get; set; }
+		public static string UserNameCheckRule { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.RTSecurity.RTUserType UserType { get; set; }
 	}

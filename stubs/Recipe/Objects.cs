@@ -8,7 +8,7 @@ namespace Siemens.Welrator.Hmi.Utah.Recipe
 {
 	public class HmiRecipe : HmiObject
 	{
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Connection { get; set; }
+		public HmiObjectHandle Connection { get; set; }
 
 		public int DataLen { get; set; }
 

@@ -8,22 +8,22 @@ namespace Siemens.Welrator.Hmi.Utah.Scheduler
 {
 	public class HmiJob : HmiObject
 	{
-		public System.String Comment { get; set; }
+		public string Comment { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Cycle { get; set; }
+		public HmiObjectHandle Cycle { get; set; }
 
-		public System.String Description { get; set; }
+		public string Description { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.Scheduler.IJobEvent JobEvent { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.Scheduler.SchedulerMode Mode { get; set; }
 
-		public System.DateTime ScheduleTime { get; set; }
+		public DateTime ScheduleTime { get; set; }
 
-		public System.Int32 ScriptFunctionCount { get; set; }
+		public int ScriptFunctionCount { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Timer { get; set; }
+		public HmiObjectHandle Timer { get; set; }
 
-		public System.String Weekday { get; set; }
+		public string Weekday { get; set; }
 	}
 }

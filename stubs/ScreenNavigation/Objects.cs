@@ -28,17 +28,17 @@ namespace Siemens.Welrator.Hmi.Utah.ScreenNavigation
 
 		public bool Collapsed { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle FirstNodeHandle { get; set; }
+		public HmiObjectHandle FirstNodeHandle { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.ScreenNavigation.ScreenNavNode NextNode { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle NextScreenHandle { get; set; }
+		public HmiObjectHandle NextScreenHandle { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle PrevScreenHandle { get; set; }
+		public HmiObjectHandle PrevScreenHandle { get; set; }
 
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle ScreenObjectHandle { get; set; }
+		public HmiObjectHandle ScreenObjectHandle { get; set; }
 
 		public bool ViewDirectConnection { get; set; }
 	}
@@ -57,15 +57,15 @@ namespace Siemens.Welrator.Hmi.Utah.ScreenNavigation
 
 		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType FirstChildButtonMode { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle FirstChildButtonText { get; set; }
+		public HmiObjectHandle FirstChildButtonText { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle FirstChildPictureOff { get; set; }
+		public HmiObjectHandle FirstChildPictureOff { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType LeftButtonMode { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LeftButtonText { get; set; }
+		public HmiObjectHandle LeftButtonText { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LeftPictureOff { get; set; }
+		public HmiObjectHandle LeftPictureOff { get; set; }
 
 		public System.Collections.ArrayList OrderedList { get; set; }
 
@@ -73,21 +73,21 @@ namespace Siemens.Welrator.Hmi.Utah.ScreenNavigation
 
 		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType ParentButtonMode { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle ParentButtonText { get; set; }
+		public HmiObjectHandle ParentButtonText { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle ParentPictureOff { get; set; }
+		public HmiObjectHandle ParentPictureOff { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType RightButtonMode { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle RightButtonText { get; set; }
+		public HmiObjectHandle RightButtonText { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle RightPictureOff { get; set; }
+		public HmiObjectHandle RightPictureOff { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.GraphX.ButtonType RootButtonMode { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle RootButtonText { get; set; }
+		public HmiObjectHandle RootButtonText { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle RootPictureOff { get; set; }
+		public HmiObjectHandle RootPictureOff { get; set; }
 
 		public int Rows { get; set; }
 
@@ -101,6 +101,6 @@ namespace Siemens.Welrator.Hmi.Utah.ScreenNavigation
 
 		public bool ShowRoot { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle StartScreen { get; set; }
+		public HmiObjectHandle StartScreen { get; set; }
 	}
 }

@@ -17,24 +17,24 @@ namespace Siemens.Welrator.Hmi.Utah.Scripting
 	{
 		public HmiObjectHandle Function { get; set; }
 
-		public System.Int32 Position { get; set; }
+		public int Position { get; set; }
 	}
 
 	public class HmiParameterInstance : HmiObject
 	{
 		public HmiObjectHandle HmiObjectValue { get; set; }
 
-		public System.Boolean IsFromSelection { get; set; }
+		public bool IsFromSelection { get; set; }
 
-		public System.Object NativeValue { get; set; }
+		public object NativeValue { get; set; }
 
-		public System.Int32 Position { get; set; }
+		public int Position { get; set; }
 	}
 
 	public class HmiSystemFunction : HmiObject
 	{
 		public System.String[] Filters { get; set; }
 
-		public System.String ScriptName { get; set; }
+		public string ScriptName { get; set; }
 	}
 }

@@ -68,19 +68,19 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 	public class HmiStructureEntry : HmiObject
 	{
-		public Int32 StructBitOffset { get; set; }
+		public int StructBitOffset { get; set; }
 
-		public Int32 StructIndex { get; set; }
+		public int StructIndex { get; set; }
 
-		public Int32 StructOffset { get; set; }
+		public int StructOffset { get; set; }
 
-		public Int32 ArrayCount { get; set; }
+		public int ArrayCount { get; set; }
 
-		public System.String Comment { get; set; }
+		public string Comment { get; set; }
 
 		public HmiObjectHandle DataType { get; set; }
 
-		public Int32 Length { get; set; }
+		public int Length { get; set; }
 
 		public HmiObjectHandle LimitHigh { get; set; }
 
@@ -90,7 +90,7 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 		public HmiObjectHandle LimitLowHigh { get; set; }
 
-		public Boolean LinearScaling { get; set; }
+		public bool LinearScaling { get; set; }
 
 		public Double ScalingASHigh { get; set; }
 
@@ -100,18 +100,18 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 		public Double ScalingOSLow { get; set; }
 
-		public System.String StartValue { get; set; }
+		public string StartValue { get; set; }
 	}
 
 	public class HmiTag : HmiObject
 	{
 		public event EventHandler AboveUpperLimit;
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle AcquisitionCycle { get; set; }
+		public HmiObjectHandle AcquisitionCycle { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.Tag.AcquisitionModes AcquisitionTriggerMode { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Address { get; set; }
+		public HmiObjectHandle Address { get; set; }
 
 		public int ArrayCount { get; set; }
 
@@ -121,51 +121,51 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 		public string Comment { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Connection { get; set; }
+		public HmiObjectHandle Connection { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle DataType { get; set; }
+		public HmiObjectHandle DataType { get; set; }
 
 		public int JobNumber { get; set; }
 
 		public int Length { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitHigh { get; set; }
+		public HmiObjectHandle LimitHigh { get; set; }
 
 		public bool LimitHighChecked { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitHighLow { get; set; }
+		public HmiObjectHandle LimitHighLow { get; set; }
 
 		public bool LimitHighLowMessage { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitHighLowMessageHandle { get; set; }
+		public HmiObjectHandle LimitHighLowMessageHandle { get; set; }
 
 		public bool LimitHighMessage { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitHighMessageHandle { get; set; }
+		public HmiObjectHandle LimitHighMessageHandle { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitLow { get; set; }
+		public HmiObjectHandle LimitLow { get; set; }
 
 		public bool LimitLowChecked { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitLowHigh { get; set; }
+		public HmiObjectHandle LimitLowHigh { get; set; }
 
 		public bool LimitLowHighMessage { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitLowHighMessageHandle { get; set; }
+		public HmiObjectHandle LimitLowHighMessageHandle { get; set; }
 
 		public bool LimitLowMessage { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle LimitLowMessageHandle { get; set; }
+		public HmiObjectHandle LimitLowMessageHandle { get; set; }
 
 		public bool LinearScaling { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MultiplexArray { get; set; }
+		public HmiObjectHandle MultiplexArray { get; set; }
 
 		public string MultiplexEntries { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MultiplexIndex { get; set; }
+		public HmiObjectHandle MultiplexIndex { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle MultiplexTags { get; set; }
+		public HmiObjectHandle MultiplexTags { get; set; }
 
 		public double ScalingASHigh { get; set; }
 
@@ -179,9 +179,9 @@ namespace Siemens.Welrator.Hmi.Utah.Tag
 
 		public string StartValue { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle StructureEntry { get; set; }
+		public HmiObjectHandle StructureEntry { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle Symbol { get; set; }
+		public HmiObjectHandle Symbol { get; set; }
 
 		public bool UpdateHierarchy { get; set; }
 

@@ -57,7 +57,7 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 	{
 		public System.Collections.IDictionary CurrentState { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle EntryHandle { get; set; }
+		public HmiObjectHandle EntryHandle { get; set; }
 
 		public Siemens.Welrator.Hmi.Utah.Text.IRange RangeValue { get; set; }
 	}
@@ -105,7 +105,7 @@ namespace Siemens.Welrator.Hmi.Utah.Text
 	{
 		public string Comment { get; set; }
 
-		public Siemens.Welrator.Hmi.Utah.Common.Base.IHmiObject DisplayedObject { get; set; }
+		public IHmiObject DisplayedObject { get; set; }
 
 		public System.Collections.IList ListEntries { get; set; }
 
