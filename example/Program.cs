@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Device;
@@ -16,33 +15,31 @@ namespace Siemens.Welrator.Hmi.Utah.Example
 		private const string ProxyPrefix = "Siemens.Welrator.Hmi.Utah.Device.DeviceProxy_";
 
 		/// <summary>
-		/// The HMI object kinds of the host that have a proxy in the device assembly: the proxy of
-		/// type A.B.C is named DeviceProxy_A_B_C.
+		/// The HMI object kinds of the host that have a proxy in the device assembly, by full name.
 		/// </summary>
 		public static SortedDictionary<string, Type> ProxyKinds()
 		{
-			Assembly device = typeof(DeviceProxy).Assembly;
-			Assembly host = typeof(IHmiObject).Assembly;
-			Dictionary<string, Type> proxies = device.GetTypes()
-				.Where(t => t.FullName.StartsWith(ProxyPrefix))
-				.ToDictionary(t => t.FullName.Substring(ProxyPrefix.Length));
 			SortedDictionary<string, Type> kinds = new SortedDictionary<string, Type>();
-			foreach (Type kind in host.GetTypes())
+			foreach (Type kind in typeof(IHmiObject).Assembly.GetTypes())
 			{
-				Type proxy;
-				if (!kind.IsAbstract && typeof(IHmiObject).IsAssignableFrom(kind)
-					&& proxies.TryGetValue(kind.FullName.Replace('.', '_'), out proxy))
-					kinds.Add(kind.FullName, proxy);
+				if (!kind.IsAbstract && typeof(IHmiObject).IsAssignableFrom(kind) && ProxyOf(kind) != null)
+					kinds.Add(kind.FullName, kind);
 			}
 			return kinds;
 		}
 
+		/// <summary>The proxy of a kind: the proxy of type A.B.C is named DeviceProxy_A_B_C.</summary>
+		private static Type ProxyOf(Type kind)
+		{
+			return typeof(DeviceProxy).Assembly.GetType(ProxyPrefix + kind.FullName.Replace('.', '_'));
+		}
+
 		/// <summary>A new object of that kind, wrapped in its proxy.</summary>
-		public static DeviceProxy Wrap(Type kind, Type proxy)
+		public static DeviceProxy Wrap(Type kind)
 		{
 			IHmiObject hmiObject = (IHmiObject)Activator.CreateInstance(kind);
 			hmiObject.Name = kind.Name + "_1";
-			return (DeviceProxy)Activator.CreateInstance(proxy, hmiObject);
+			return (DeviceProxy)Activator.CreateInstance(ProxyOf(kind), hmiObject);
 		}
 
 		[STAThread]
@@ -57,8 +54,7 @@ namespace Siemens.Welrator.Hmi.Utah.Example
 			list.Items.AddRange(kinds.Keys.ToArray<object>());
 			list.SelectedIndexChanged += delegate
 			{
-				string name = (string)list.SelectedItem;
-				grid.SelectedObject = Wrap(Type.GetType(name + ", " + typeof(IHmiObject).Assembly.FullName), kinds[name]);
+				grid.SelectedObject = Wrap(kinds[(string)list.SelectedItem]);
 			};
 			form.Controls.Add(view);
 			form.Controls.Add(list);

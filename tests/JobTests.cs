@@ -29,8 +29,8 @@ namespace Siemens.Welrator.Hmi.Utah.Tests
 				Assert.Contains(kinds.Keys, k => k.EndsWith(job));
 			foreach (var kind in kinds)
 			{
-				DeviceProxy proxy = Example.Program.Wrap(Type.GetType(kind.Key + ", " + typeof(IHmiObject).Assembly.FullName), kind.Value);
-				foreach (PropertyInfo property in kind.Value.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+				DeviceProxy proxy = Example.Program.Wrap(kind.Value);
+				foreach (PropertyInfo property in proxy.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
 					.Where(p => p.CanRead && p.GetIndexParameters().Length == 0))
 					property.GetValue(proxy, null);
 			}
