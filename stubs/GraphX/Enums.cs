@@ -267,13 +267,21 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 
 	public enum SymbolicIOFieldType
 	{
+		InOutput = 0,
 	}
 
 	public enum SwitchDirection
 	{
+		LeftToRight = 0,
 	}
 
 	public enum SwitchType
 	{
+		Switch = 0,
+	}
+
+	public enum DateTimeType
+	{
+		Output = 0,
 	}
 }

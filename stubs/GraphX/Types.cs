@@ -3,10 +3,6 @@ using System;
 
 namespace Siemens.Welrator.Hmi.Utah.GraphX
 {
-	public class DateTimeType
-	{
-	}
-
 	public interface IHmiObjectHandleList
 	{
 	}
